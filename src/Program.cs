@@ -39,8 +39,8 @@ namespace SortedNumbers
 			{
 				String line = Console.ReadLine();
 				// Matching is case-insensitive but untrimmed, so " end" is treated as a number and
-				// reported.
-				if (line.ToLower().CompareTo("end") == 0)
+				// reported. The end of the input stops reading as the end word does.
+				if (line == null || line.ToLower().CompareTo("end") == 0)
 				{
 					IsDone = true;
 					return true;
